@@ -16,7 +16,7 @@ public class DaylightController : MonoBehaviour
     [SerializeField] private TextMeshProUGUI timeText;
 
     [SerializeField] private Animator _animator;
-    private bool isTimeRunning = false;
+    [SerializeField] private bool isTimeRunning = false;
     public TimeOfDay currentTimeOfDay;
 
     private void Start()
