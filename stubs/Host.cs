@@ -143,12 +143,7 @@ namespace UnityEngine
 
         internal static bool IsLive(GameObject go)
         {
-            Transform root = go.transform;
-            while (root.parent != null)
-            {
-                root = root.parent;
-            }
-            return !building && roots.Contains(root.gameObject);
+            return !building && roots.Contains(go.transform.root.gameObject);
         }
 
         internal static void Activate(GameObject go)

@@ -52,12 +52,8 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            Transform root = target is GameObject go ? go.transform : ((Component)target).transform;
-            while (root.parent != null)
-            {
-                root = root.parent;
-            }
-            root.gameObject.keepOnLoad = true;
+            Transform transform = target is GameObject go ? go.transform : ((Component)target).transform;
+            transform.root.gameObject.keepOnLoad = true;
         }
 
         public static T[] FindObjectsOfType<T>(bool includeInactive = false) where T : Object
@@ -172,6 +168,8 @@ namespace UnityEngine
 
         public Vector3 position { get; set; }
         public Quaternion rotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
+
+        public Transform root => parent == null ? this : parent.root;
 
         public Transform parent
         {
