@@ -110,7 +110,7 @@ public static class Scenes
         return go;
     }
 
-    private static T Add<T>(string name, Component parent = null) where T : Component, new() => Make(name, parent).AddComponent<T>();
+    public static T Add<T>(string name, Component parent = null) where T : Component, new() => Make(name, parent).AddComponent<T>();
 
     private static GameObject Button(string name, Component parent, Action onClick)
     {

@@ -14,7 +14,7 @@ public class BombTests : GameRun
             prefab = Host.CreatePrefab("Explosion");
             prefab.AddComponent<AttackDamage>();
             Host.Set(prefab.AddComponent<ParticleDestroy>(), "waitTime", 2f);
-            bomb = Add<Bomb>("Bomb");
+            bomb = Scenes.Add<Bomb>("Bomb");
             bomb.transform.position = new Vector3(2f, 3f, 0f);
             bomb.transform.rotation = new Quaternion(0f, 0f, 0.6f, 0.8f);
             fuse = bomb.gameObject.AddComponent<AudioSource>();
@@ -40,7 +40,7 @@ public class BombTests : GameRun
     public void ParticlesGoWaitTimeSecondsAfterStart()
     {
         ParticleDestroy particles = null;
-        LoadScene(() => Host.Set(particles = Add<ParticleDestroy>("Sparks"), "waitTime", 2f));
+        LoadScene(() => Host.Set(particles = Scenes.Add<ParticleDestroy>("Sparks"), "waitTime", 2f));
         Host.Frame(1f);
         Assert.True(particles);
         Host.Frame(1f);

@@ -6,7 +6,7 @@ public class DaylightTests : GameRun
 {
     private static DaylightController Clock(float startTime, bool isTimeRunning)
     {
-        var daylight = Add<DaylightController>("Daylight");
+        var daylight = Scenes.Add<DaylightController>("Daylight");
         Host.Set(daylight, "timeText", daylight.gameObject.AddComponent<TextMeshProUGUI>());
         Host.Set(daylight, "_animator", daylight.gameObject.AddComponent<Animator>());
         Host.Set(daylight, "dayStart", 6f);

@@ -41,15 +41,5 @@ public abstract class GameRun : IDisposable
         Host.Frame(1f);
     }
 
-    protected static T Add<T>(string name, Component parent = null) where T : Component, new()
-    {
-        var go = new GameObject(name);
-        if (parent != null)
-        {
-            go.transform.parent = parent.transform;
-        }
-        return go.AddComponent<T>();
-    }
-
     protected static GameData SavedGame(string profileId) => new FileDataHandler(Application.persistentDataPath, "data.game", true).Load(profileId);
 }

@@ -21,8 +21,8 @@ public class LanternTests : GameRun
         GameObject light = null;
         LoadScene(() =>
         {
-            var lantern = Add<LanternController>("Lantern");
-            light = Add<Light>("Lantern light", lantern).gameObject;
+            var lantern = Scenes.Add<LanternController>("Lantern");
+            light = Scenes.Add<Light>("Lantern light", lantern).gameObject;
             Host.Set(lantern, "lanternLight", light);
         });
         Host.Frame(1f);

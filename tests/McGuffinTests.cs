@@ -14,7 +14,7 @@ public class McGuffinTests : GameRun
         LoadScene(1);
         Scenes.Play("touch McGuffin A");
         Scenes.Play("touch McGuffin A");
-        Host.Trigger(Add<Collider2D>("Rock"), Scenes.colliders["McGuffin B"]);
+        Host.Trigger(Scenes.Add<Collider2D>("Rock"), Scenes.colliders["McGuffin B"]);
 
         Assert.Equal(1, McGuffinCounter.instance.McGuffinNum);
         Assert.Equal(new[] { "McGuffin B sprite", "McGuffin C sprite" }, ShownSprites());
@@ -25,7 +25,7 @@ public class McGuffinTests : GameRun
     {
         LoadScene(1);
         McGuffinCounter first = McGuffinCounter.instance;
-        McGuffinCounter second = Add<McGuffinCounter>("Second counter");
+        McGuffinCounter second = Scenes.Add<McGuffinCounter>("Second counter");
         Scenes.Play("wait 0.1");
         Assert.False(second);
 
@@ -40,7 +40,7 @@ public class McGuffinTests : GameRun
     [Fact]
     public void ContextMenuGivesAFreshGuidForId()
     {
-        var mcGuffin = Add<McGuffin>("McGuffin");
+        var mcGuffin = Scenes.Add<McGuffin>("McGuffin");
         MethodInfo generate = typeof(McGuffin).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
             .Single(m => m.GetCustomAttribute<ContextMenu>() != null);
         generate.Invoke(mcGuffin, null);
