@@ -22,6 +22,7 @@ public static class Scenes
     public static InventoryManager inventory;
     public static Bomb bomb;
     public static TextMeshProUGUI clock;
+    public static DaylightController daylight;
     public static GameObject lanternLight;
 
     public static void Register()
@@ -82,7 +83,7 @@ public static class Scenes
         var lantern = Add<LanternController>("Lantern");
         lanternLight = Add<Light>("Lantern light", lantern).gameObject;
         Host.Set(lantern, "lanternLight", lanternLight);
-        var daylight = Add<DaylightController>("Daylight");
+        daylight = Add<DaylightController>("Daylight");
         clock = daylight.gameObject.AddComponent<TextMeshProUGUI>();
         Host.Set(daylight, "timeText", clock);
         Host.Set(daylight, "_animator", daylight.gameObject.AddComponent<Animator>());
@@ -132,7 +133,7 @@ public static class Scenes
         float seconds = frame;
         switch (words[0])
         {
-            case "click" when buttons.TryGetValue(what, out var button) && button.button.activeInHierarchy:
+            case "click" when buttons.TryGetValue(what, out var button) && button.button && button.button.activeInHierarchy:
                 button.onClick();
                 break;
             case "type" when Shown(nameField):
@@ -141,14 +142,14 @@ public static class Scenes
             case "touch" when Shown(player) && colliders.TryGetValue(what, out var other) && Shown(other):
                 Host.Trigger(player, other);
                 break;
-            case "equip" when inventory:
-                inventory.equippedItem = Enum.Parse<InventoryManager.CurrentEquippedItem>(what);
+            case "equip" when inventory && Enum.TryParse(what, out InventoryManager.CurrentEquippedItem item) && Enum.IsDefined(item):
+                inventory.equippedItem = item;
                 break;
             case "explode" when bomb:
                 bomb.Explode();
                 break;
-            case "wait":
-                seconds = float.Parse(what, CultureInfo.InvariantCulture);
+            case "wait" when float.TryParse(what, NumberStyles.Float, CultureInfo.InvariantCulture, out float wait):
+                seconds = wait;
                 break;
             case "quit":
                 Host.Quit();
@@ -171,7 +172,7 @@ public static class Scenes
         GameObject selected = EventSystem.current ? EventSystem.current.currentSelectedGameObject : null;
         string objects = string.Join(", ", Object.FindObjectsOfType<Transform>().Select(t => t.gameObject.name));
         return $"scene {scene} | menu {(menus == "" ? "-" : menus)}, selected {(selected ? selected.name : "-")}"
-            + $" | clock {(clock ? clock.text : "-")} | lantern {(lanternLight ? (lanternLight.activeSelf ? "on" : "off") : "-")}"
+            + $" | clock {(clock ? clock.text + " " + daylight.currentTimeOfDay : "-")} | lantern {(lanternLight ? (lanternLight.activeSelf ? "on" : "off") : "-")}"
             + $" | McGuffins {(McGuffinCounter.instance ? McGuffinCounter.instance.McGuffinNum.ToString() : "-")} | objects: {objects}";
     }
 }
