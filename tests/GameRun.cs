@@ -13,10 +13,13 @@ using Xunit;
 public abstract class GameRun : IDisposable
 {
     protected readonly string saves = Directory.CreateTempSubdirectory().FullName;
+    /// <summary>The save files of this run, as the game writes them.</summary>
+    protected readonly FileDataHandler handler;
 
     protected GameRun()
     {
         Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", saves);
+        handler = new FileDataHandler(saves, "data.game", true);
     }
 
     public void Dispose()
@@ -40,6 +43,4 @@ public abstract class GameRun : IDisposable
         SceneManager.LoadScene(9);
         Host.Frame(1f);
     }
-
-    protected static GameData SavedGame(string profileId) => new FileDataHandler(Application.persistentDataPath, "data.game", true).Load(profileId);
 }

@@ -38,14 +38,14 @@ public class MenuTests : GameRun
         Scenes.Play("click OK");
 
         Assert.Equal(1, Scenes.scene);
-        Assert.Equal("Cave run", SavedGame("2").slotName);
+        Assert.Equal("Cave run", handler.Load("2").slotName);
     }
 
     [Fact]
     public void LoadGameFromItsSlotKeepsTheStoredName()
     {
         var data = new GameData { slotName = "Cave run", McGuffinCnt = 2 };
-        new FileDataHandler(saves, "data.game", true).Save(data, "2");
+        handler.Save(data, "2");
         LoadScene(0);
         Scenes.Play("click Load Game");
         Scenes.Play("click Slot 2");
@@ -53,13 +53,12 @@ public class MenuTests : GameRun
         Assert.Equal(1, Scenes.scene);
         Assert.Equal(2, McGuffinCounter.instance.McGuffinNum);
         Scenes.Play("quit");
-        Assert.Equal("Cave run", SavedGame("2").slotName);
+        Assert.Equal("Cave run", handler.Load("2").slotName);
     }
 
     [Fact]
     public void DeleteButtonRemovesItsSlotsSaveAndReturnsToTheMainMenu()
     {
-        var handler = new FileDataHandler(saves, "data.game", true);
         handler.Save(new GameData(), "1");
         handler.Save(new GameData(), "2");
         LoadScene(0);

@@ -32,7 +32,6 @@ public class SaveTests : GameRun
     [Fact]
     public void EncryptedSaveHoldsNoPlainJsonAndLoadsBack()
     {
-        var handler = new FileDataHandler(saves, "data.game", true);
         var data = new GameData { slotName = "Cave run", McGuffinCnt = 2 };
         data.McGuffinsCollected["A"] = true;
         handler.Save(data, "1");
@@ -69,7 +68,6 @@ public class SaveTests : GameRun
     [Fact]
     public void DeleteSaveWithEmptyOrUnknownIdRemovesNothing()
     {
-        var handler = new FileDataHandler(saves, "data.game", true);
         handler.Save(new GameData(), "1");
         handler.Save(new GameData(), "2");
         handler.DeleteSave("");
