@@ -21,7 +21,6 @@ public static class Scenes
     public static Collider2D player;
     public static InventoryManager inventory;
     public static Bomb bomb;
-    public static TextMeshProUGUI clock;
     public static DaylightController daylight;
     public static GameObject lanternLight;
 
@@ -84,8 +83,7 @@ public static class Scenes
         lanternLight = Add<Light>("Lantern light", lantern).gameObject;
         Host.Set(lantern, "lanternLight", lanternLight);
         daylight = Add<DaylightController>("Daylight");
-        clock = daylight.gameObject.AddComponent<TextMeshProUGUI>();
-        Host.Set(daylight, "timeText", clock);
+        Host.Set(daylight, "timeText", daylight.gameObject.AddComponent<TextMeshProUGUI>());
         Host.Set(daylight, "_animator", daylight.gameObject.AddComponent<Animator>());
         Host.Set(daylight, "dayStart", 6f);
         Host.Set(daylight, "nightStart", 20f);
@@ -172,7 +170,7 @@ public static class Scenes
         GameObject selected = EventSystem.current ? EventSystem.current.currentSelectedGameObject : null;
         string objects = string.Join(", ", Object.FindObjectsOfType<Transform>().Select(t => t.gameObject.name));
         return $"scene {scene} | menu {(menus == "" ? "-" : menus)}, selected {(selected ? selected.name : "-")}"
-            + $" | clock {(clock ? clock.text + " " + daylight.currentTimeOfDay : "-")} | lantern {(lanternLight ? (lanternLight.activeSelf ? "on" : "off") : "-")}"
+            + $" | clock {(daylight ? daylight.GetComponent<TextMeshProUGUI>().text + " " + daylight.currentTimeOfDay : "-")} | lantern {(lanternLight ? (lanternLight.activeSelf ? "on" : "off") : "-")}"
             + $" | McGuffins {(McGuffinCounter.instance ? McGuffinCounter.instance.McGuffinNum.ToString() : "-")} | objects: {objects}";
     }
 }
