@@ -57,7 +57,7 @@ public class McGuffin : MonoBehaviour, IDataPersistence
     private void CollectMcGuffin()
     {
         collected = true;
-        counter.increase();
+        McGuffinCounter.instance.increase();
         visual.gameObject.SetActive(false);
     }
 

@@ -35,6 +35,8 @@ public class McGuffinTests : GameRun
         Assert.True(first);
         Assert.Same(first, McGuffinCounter.instance);
         Assert.Single(UnityEngine.Object.FindObjectsOfType<McGuffinCounter>());
+        Scenes.Play("touch McGuffin A");
+        Assert.Equal(1, first.McGuffinNum);
     }
 
     [Fact]
