@@ -26,9 +26,8 @@ namespace Unity.VisualScripting.Generated.Aot {
       // exact closed type, with two UnityEngine.Object arguments and a bool result, has to appear
       // somewhere in the build.
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      // The casts match the invoker's type arguments exactly, so the strongly typed Invoke
-      // overload is the one referenced.
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      // This call references the strongly typed Invoke overload.
+      stubOp.Invoke(null, arg0, arg1);
       // This call references the untyped overload, which takes its arguments as an object array.
       // Together with the typed call above, both invoke paths are kept.
       stubOp.Invoke(null);
@@ -47,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // The invoker has the same shape as the equality one; repeating it here keeps this stub
       // self-contained.
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -65,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // invoker, so it needs its own instantiation.
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
       // This call references the typed single-argument overload.
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       // This call references the object-array overload for the same invoker.
       stubOp.Invoke(null);
     }
@@ -80,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -93,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -105,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -115,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -125,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -138,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -148,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -158,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -170,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -180,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -190,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -202,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -212,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -222,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -244,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -254,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -266,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -276,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -286,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -298,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -308,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -318,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -330,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -340,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -350,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -363,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -373,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -383,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -395,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -405,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -415,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -427,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -437,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -447,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -459,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -469,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -479,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -491,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -501,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -511,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -523,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -533,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -543,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -555,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -565,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -575,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -587,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -597,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -607,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -619,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -629,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -639,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -651,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
 
@@ -661,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 == arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -671,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       if (arg0 != arg1) { }
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+      stubOp.Invoke(null, arg0, arg1);
       stubOp.Invoke(null);
     }
 
@@ -684,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       var tmp0 = (System.Boolean)arg0;
       var stubOp = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-      stubOp.Invoke(null, (UnityEngine.Object)arg0);
+      stubOp.Invoke(null, arg0);
       stubOp.Invoke(null);
     }
   }
