@@ -7,7 +7,7 @@ public class McGuffin : MonoBehaviour, IDataPersistence
     private SpriteRenderer visual;
     private ParticleSystem collectParticle;
     private bool collected;
-    public const string playerString = "Player";
+    public const string playerTag = "Player";
     public McGuffinCounter counter;
 
     /// <summary>
@@ -48,7 +48,7 @@ public class McGuffin : MonoBehaviour, IDataPersistence
     private void OnTriggerEnter2D(Collider2D other)
     {
         // The collected check keeps a second trigger from counting the same token twice.
-        if (!collected && other.gameObject.CompareTag(playerString))
+        if (!collected && other.gameObject.CompareTag(playerTag))
         {
             CollectMcGuffin();
         }
