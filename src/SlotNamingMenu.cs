@@ -11,7 +11,7 @@ public class SlotNamingMenu : Menu, IDataPersistence
      */
 
 
-    string sName;
+    string slotName;
 
     public TMP_InputField iField;
 
@@ -33,7 +33,7 @@ public class SlotNamingMenu : Menu, IDataPersistence
         // When loading an existing game the stored name is kept and no scene is loaded.
         if (!isLoadingGame)
         {
-            this.sName = this.iField.text;
+            this.slotName = this.iField.text;
 
             // load up the most recent data for the most recently selected profile
             GameData gameData = DataPersistenceManager.instance.getData();
@@ -48,12 +48,12 @@ public class SlotNamingMenu : Menu, IDataPersistence
 
     public void LoadData(GameData data)
     {
-        this.sName = data.slotName;
+        this.slotName = data.slotName;
     }
 
     public void SaveData(ref GameData data)
     {
-        data.slotName = sName;
+        data.slotName = slotName;
     }
 
     public void ActivateMenu(SaveSlot saveSlot, bool isLoadingGame)
